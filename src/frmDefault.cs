@@ -1,0 +1,143 @@
+using System;
+using System.Collections;
+
+using System.IO;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace FindHtmlFiles {
+	public partial class frmDefault : Form {
+
+		private ArrayList filePaths;
+
+		public frmDefault() {
+			InitializeComponent();
+		}
+
+		private ArrayList loadSearchPaths(string fileName) {
+			ArrayList a = new ArrayList();
+
+			if (File.Exists(Application.StartupPath + "\\" + fileName)) {
+				using (StreamReader sr = new StreamReader(Application.StartupPath + "\\" + fileName)) {
+					string path;
+					while ((path = sr.ReadLine()) != null) {
+						a.Add(path);
+					}
+				}
+			}
+
+			return a;
+		}
+
+		private void searchForPhrase(string phrase, string filter) {
+			int resultsFound = 0;
+			lstFileNames.Items.Clear();
+
+			if (filePaths.Count > 0) {
+				foreach (Object folderPath in filePaths) {
+					if (Directory.Exists(folderPath.ToString())) {
+						string[] files;
+						if (filter == ".htm") {
+							files = Directory.GetFiles(folderPath.ToString(), "*.htm*", SearchOption.AllDirectories);
+						} else {
+							files = Directory.GetFiles(folderPath.ToString(), "*.txt", SearchOption.AllDirectories);
+						}
+
+						foreach (string htmlFile in files) {
+							string fileName = htmlFile.ToString();
+							if (fileName.EndsWith(".htm") || fileName.EndsWith(".html") || fileName.EndsWith(".txt")) {
+
+								string fileContents = readFileContentsForChecking(fileName);
+
+								if (fileContents.Contains(phrase.ToUpper())) {
+									resultsFound++;
+									lstFileNames.Items.Add(fileName);
+								}
+							}
+						}
+					}
+				}
+
+				lblFilesFound.Text = "Files found: " + resultsFound.ToString() + ".";
+
+				if (lstFileNames.Items.Count == 1) {
+					Process p = new Process();
+					string filePath = lstFileNames.Items[0].Text.ToString();
+					if (File.Exists(filePath)) {
+						p.StartInfo.FileName = filePath;
+						p.Start();
+					}
+				}
+			}
+		}
+
+		private string readFileContentsForChecking(string fileName) {
+			if (File.Exists(fileName)) {
+				using (StreamReader sr = new StreamReader(fileName)) {
+					string fileContents = sr.ReadToEnd();
+					return fileContents.ToUpper();
+				}
+			} else
+				return "";
+		}
+
+		private void frmDefault_Load(object sender, EventArgs e) {
+			btnPerformSearch.Enabled = false;
+			btnOpenSelectedFile.Enabled = false;
+			lblFilesFound.Text = "";
+			rbnHtml.Checked = true;
+
+			filePaths = new ArrayList();
+			filePaths = loadSearchPaths("dirs.txt");
+		}
+
+		private void txtSearchPhrase_TextChanged(object sender, EventArgs e) {
+			btnPerformSearch.Enabled = (txtSearchPhrase.Text.Length > 0);
+		}
+
+		private void btnPerformSearch_Click(object sender, EventArgs e) {
+			string searchPhrase = "";
+			string fileType = rbnHtml.Checked ? ".htm" : ".txt";
+			if (filePaths.Count > 0) {
+				searchPhrase = txtSearchPhrase.Text.Trim().ToUpper();
+				searchForPhrase(searchPhrase, fileType);
+			}
+		}
+		private void lstFileNames_SelectedIndexChanged(object sender, EventArgs e) {
+			if (lstFileNames.Items.Count > 0) {
+				btnOpenSelectedFile.Enabled = true;
+			}
+		}
+
+		private void btnOpenSelectedFile_Click(object sender, EventArgs e) {
+			if (lstFileNames.SelectedItems.Count == 1) {
+				string filePath = lstFileNames.SelectedItems[0].Text.ToString();
+				Process p = new Process();
+				if (File.Exists(filePath)) {
+					p.StartInfo.FileName = filePath;
+					p.Start();
+				}
+			}
+		}
+
+		private void btnClose_Click(object sender, EventArgs e) {
+			this.Close();
+		}
+
+		private void lblOpenDirsFile_DoubleClick(object sender, EventArgs e) {
+			Process p = new Process();
+			p.StartInfo.FileName = "dirs.txt";
+			if (File.Exists(p.StartInfo.FileName)) {
+				p.Start();
+			}
+		}
+
+		private void lblOpenDirsFile_Click(object sender, EventArgs e) {
+			if (File.Exists(Application.StartupPath + "\\" + "dirs.txt")) {
+				Process p = new Process();
+				p.StartInfo.FileName = Application.StartupPath + "\\" + "dirs.txt";
+				p.Start();
+			}
+		}
+	}
+}
