@@ -17,8 +17,8 @@ namespace FindHtmlFiles {
 		private ArrayList loadSearchPaths(string fileName) {
 			ArrayList a = new ArrayList();
 
-			if (File.Exists(Application.StartupPath + "\\" + fileName)) {
-				using (StreamReader sr = new StreamReader(Application.StartupPath + "\\" + fileName)) {
+			if (File.Exists(Path.Combine(Application.StartupPath, fileName))) {
+				using (StreamReader sr = new StreamReader(Path.Combine(Application.StartupPath, fileName))) {
 					string path;
 					while ((path = sr.ReadLine()) != null) {
 						a.Add(path);
@@ -133,9 +133,9 @@ namespace FindHtmlFiles {
 		}
 
 		private void lblOpenDirsFile_Click(object sender, EventArgs e) {
-			if (File.Exists(Application.StartupPath + "\\" + "dirs.txt")) {
+			if (File.Exists(Path.Combine(Application.StartupPath, "dirs.txt"))) {
 				Process p = new Process();
-				p.StartInfo.FileName = Application.StartupPath + "\\" + "dirs.txt";
+				p.StartInfo.FileName = Path.Combine(Application.StartupPath, "dirs.txt");
 				p.Start();
 			}
 		}
