@@ -34,17 +34,16 @@ namespace FindHtmlFiles {
 			lstFileNames.Items.Clear();
 
 			if (filePaths.Count > 0) {
-				foreach (Object folderPath in filePaths) {
-					if (Directory.Exists(folderPath.ToString())) {
+				foreach (string folderPath in filePaths) {
+					if (Directory.Exists(folderPath)) {
 						string[] files;
 						if (filter == ".htm") {
-							files = Directory.GetFiles(folderPath.ToString(), "*.htm*", SearchOption.AllDirectories);
+							files = Directory.GetFiles(folderPath, "*.htm*", SearchOption.AllDirectories);
 						} else {
-							files = Directory.GetFiles(folderPath.ToString(), "*.txt", SearchOption.AllDirectories);
+							files = Directory.GetFiles(folderPath, "*.txt", SearchOption.AllDirectories);
 						}
 
-						foreach (string htmlFile in files) {
-							string fileName = htmlFile.ToString();
+						foreach (string fileName in files) {
 							if (fileName.EndsWith(".htm") || fileName.EndsWith(".html") || fileName.EndsWith(".txt")) {
 
 								string fileContents = readFileContentsForChecking(fileName);
@@ -62,7 +61,7 @@ namespace FindHtmlFiles {
 
 				if (lstFileNames.Items.Count == 1) {
 					Process p = new Process();
-					string filePath = lstFileNames.Items[0].Text.ToString();
+					string filePath = lstFileNames.Items[0].Text;
 					if (File.Exists(filePath)) {
 						p.StartInfo.FileName = filePath;
 						p.Start();
@@ -111,7 +110,7 @@ namespace FindHtmlFiles {
 
 		private void btnOpenSelectedFile_Click(object sender, EventArgs e) {
 			if (lstFileNames.SelectedItems.Count == 1) {
-				string filePath = lstFileNames.SelectedItems[0].Text.ToString();
+				string filePath = lstFileNames.SelectedItems[0].Text;
 				Process p = new Process();
 				if (File.Exists(filePath)) {
 					p.StartInfo.FileName = filePath;
