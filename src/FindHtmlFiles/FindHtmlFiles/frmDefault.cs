@@ -8,33 +8,33 @@ using System.Windows.Forms;
 namespace FindHtmlFiles {
 	public partial class frmDefault : Form {
 
-		private ArrayList filePaths;
+		private ArrayList searchPaths;
 
 		public frmDefault() {
 			InitializeComponent();
 		}
 
 		private ArrayList loadSearchPaths(string fileName) {
-			ArrayList a = new ArrayList();
+			ArrayList paths = new ArrayList();
 
 			if (File.Exists(Path.Combine(Application.StartupPath, fileName))) {
 				using (StreamReader sr = new StreamReader(Path.Combine(Application.StartupPath, fileName))) {
 					string path;
 					while ((path = sr.ReadLine()) != null) {
-						a.Add(path);
+						paths.Add(path);
 					}
 				}
 			}
 
-			return a;
+			return paths;
 		}
 
 		private void searchForPhrase(string phrase, string filter) {
 			int resultsFound = 0;
 			lstFileNames.Items.Clear();
 
-			if (filePaths.Count > 0) {
-				foreach (string folderPath in filePaths) {
+			if (searchPaths.Count > 0) {
+				foreach (string folderPath in searchPaths) {
 					if (Directory.Exists(folderPath)) {
 						string[] files;
 						if (filter == ".htm") {
@@ -86,8 +86,8 @@ namespace FindHtmlFiles {
 			lblFilesFound.Text = "";
 			rbnHtml.Checked = true;
 
-			filePaths = new ArrayList();
-			filePaths = loadSearchPaths("dirs.txt");
+			searchPaths = new ArrayList();
+			searchPaths = loadSearchPaths("dirs.txt");
 		}
 
 		private void txtSearchPhrase_TextChanged(object sender, EventArgs e) {
@@ -97,7 +97,7 @@ namespace FindHtmlFiles {
 		private void btnPerformSearch_Click(object sender, EventArgs e) {
 			string searchPhrase = "";
 			string fileType = rbnHtml.Checked ? ".htm" : ".txt";
-			if (filePaths.Count > 0) {
+			if (searchPaths.Count > 0) {
 				searchPhrase = txtSearchPhrase.Text.Trim().ToUpper();
 				searchForPhrase(searchPhrase, fileType);
 			}
